@@ -39,7 +39,7 @@ namespace com.evrivo.lib.BlazorComponents.Components.Forms
                 return;
             }
 
-			IEnumerable<string> emailStrings = Destinataires!.Split(";");
+			IEnumerable<string> emailStrings = Destinataires!.Split(";", StringSplitOptions.TrimEntries);
 			EmailComponentData emailComponentData = new() {EmailAddresses = emailStrings, Object = Object, Message = Message};
 
             if (OnClickAsync != null)
@@ -69,9 +69,7 @@ namespace com.evrivo.lib.BlazorComponents.Components.Forms
             else
 			{
 				Regex regex = new("^((([\\w\\.\\-]+)@([\\w\\-]+)((\\.(\\w){2,})+); *)*)(([\\w\\.\\-]+)@([\\w\\-]+)((\\.(\\w){2,})+))$");
-				// string.Replace takes a literal, so this only removes the exact text "/\n/g", not
-				// newlines.
-				Destinataires = Destinataires.Replace("/\n/g", "");
+				Destinataires = Destinataires.Replace("\n", "");
                 if (!regex.Match(Destinataires).Success) 
 				{
                     _errorDestinataire = "Un email n'est pas correct ou les emails ne sont pas séparé par un \";\"";

@@ -37,10 +37,10 @@ namespace com.evrivo.lib.BlazorComponents.Components.Inputs
             // A disabled button swallows the click, so neither handler runs even if both are set.
             if (Disabled == true)
                 return;
-            // Both handlers may be set; the sync one runs first and the async one is started but
-            // not awaited, so Click finishes before it does.
+            // Both handlers may be set; the sync one runs first, then the async one is awaited.
             OnClick?.Invoke();
-            OnClickAsync?.Invoke();
+            if (OnClickAsync != null)
+                await OnClickAsync();
         }
 	}
 }
