@@ -21,13 +21,12 @@ namespace com.evrivo.lib.BlazorComponents.Components.DragAndDrop
 
 		private void OnDrop()
 		{
-			// The cast to T throws if the payload has another type, and also if it is null while T
-			// is a value type.
-			if (Drop != null && DragAndDropService.Accepts(Zone))
+			// The cast to T throws if the payload has another type. The payload is cleared after
+			// the drop, so a later drop that no Draggable started is ignored.
+			if (Drop != null && DragAndDropService.Accepts(Zone) && DragAndDropService.Data != null)
             {
-				// The payload is not cleared here, so a later drop in the same zone gets the same
-				// data again.
 				Drop((T)DragAndDropService.Data!);
+				DragAndDropService.ClearData();
 			}
 		}
 	}
