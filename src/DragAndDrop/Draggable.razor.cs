@@ -30,7 +30,7 @@ namespace com.evrivo.lib.BlazorComponents.Components.DragAndDrop
 				return;
 			// The service is shared through injection, which is how a Draggable hands its data to
 			// a separate DropTarget.
-			DragAndDropService.StartDrag(Data!, Zone!);
+			DragAndDropService.StartDrag(Data!, Zone);
 		}
 	}
 }

@@ -25,7 +25,7 @@ namespace com.evrivo.lib.BlazorComponents.Components.DragAndDrop
 			// the drop, so a later drop that no Draggable started is ignored.
 			if (Drop != null && DragAndDropService.Accepts(Zone) && DragAndDropService.Data != null)
             {
-				Drop((T)DragAndDropService.Data!);
+				Drop((T)DragAndDropService.Data);
 				DragAndDropService.ClearData();
 			}
 		}

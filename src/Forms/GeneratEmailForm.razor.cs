@@ -10,13 +10,13 @@ namespace com.evrivo.lib.BlazorComponents.Components.Forms
 	public partial class GeneratEmailForm
 	{
 		[Microsoft.AspNetCore.Components.Parameter]
-		public string? Destinataires { get; set; } = default!;
+		public string? Destinataires { get; set; }
 
 		[Microsoft.AspNetCore.Components.Parameter]
-		public string? Object { get; set; } = default!;
+		public string? Object { get; set; }
 
 		[Microsoft.AspNetCore.Components.Parameter]
-		public string? Message { get; set; } = default!;
+		public string? Message { get; set; }
 
 		private string? _errorDestinataire;
 

@@ -15,7 +15,7 @@ namespace com.evrivo.lib.BlazorComponents.Components.IconMenu
 		/// </summary>
 		private void ToggleMenu()
 		{
-			this.ContextMenuItem!.Toggle();
+			this.ContextMenuItem.Toggle();
 		}
 
 		protected override void OnInitialized()

@@ -19,13 +19,13 @@ namespace com.evrivo.lib.BlazorComponents.Components.Inputs
 		public string Value { get; set; } = default!;
 
         [Microsoft.AspNetCore.Components.Parameter]
-		public bool Disabled { get; set; } = default!;
+		public bool Disabled { get; set; }
 
 		[Parameter]
 		public string Placeholder { get; set; } = default!;
 
 		[Parameter]
-		public bool ReadOnly { get; set; } = default!;
+		public bool ReadOnly { get; set; }
 		public delegate void OnChangeMethod();
         
 		[Microsoft.AspNetCore.Components.Parameter]
